@@ -1,0 +1,18 @@
+using Microsoft.AspNetCore.SignalR.Client;
+using System;
+
+namespace Monitor.Client.Events
+{
+    /// <summary>
+    /// Carries the new hub connection state whenever the connection changes state.
+    /// </summary>
+    public class ClientConnectionStateChangedEventArgs : EventArgs
+    {
+        public ClientConnectionStateChangedEventArgs(HubConnectionState obj)
+        {
+            this.State = obj;
+        }
+
+        public HubConnectionState State { get; set; }
+    }
+}

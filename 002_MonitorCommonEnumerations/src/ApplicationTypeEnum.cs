@@ -1,0 +1,10 @@
+namespace Monitor.Common.Enumerations
+{
+    /// <summary>
+    /// Undefined is the only member and equals default(ApplicationTypeEnum).
+    /// </summary>
+    public enum ApplicationTypeEnum
+    {
+        Undefined = 0,
+    }
+}
