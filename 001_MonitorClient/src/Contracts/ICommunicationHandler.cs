@@ -47,7 +47,7 @@ namespace Monitor.Client.Contracts
 
         void Connect();
         void Disconnect();
-        void SendClientStateChange(ClientState clientState);
+        void SendClientStateChange(ClientStateType clientState);
         void SendDeviceDetails(List<string> captureDevices);
         /// <summary>
         /// Most send methods take the client user id, so configuration with that id has to happen

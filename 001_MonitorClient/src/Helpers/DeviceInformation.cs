@@ -22,7 +22,7 @@ namespace Monitor.Client.Helpers
             // entry.
             var managementObjectSearcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM AntivirusProduct");
             ManagementObjectCollection results = managementObjectSearcher.Get();
-            return GetData(results, loggingService, DeviceInformationEnum.Antivirus);
+            return GetData(results, loggingService, DeviceInformationEnum.AntiVirus);
         }
 
         /// <summary>

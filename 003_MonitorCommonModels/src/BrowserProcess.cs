@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// A process that the task services treat as a browser.
+    /// </summary>
+    public class BrowserProcess
+    {
+    }
+}

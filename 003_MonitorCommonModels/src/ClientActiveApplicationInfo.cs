@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// The application that became active on the client.
+    /// </summary>
+    public class ClientActiveApplicationInfo
+    {
+    }
+}

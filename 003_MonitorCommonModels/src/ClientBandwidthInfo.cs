@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// Bandwidth measurements that the client sends for a client user.
+    /// </summary>
+    public class ClientBandwidthInfo
+    {
+    }
+}

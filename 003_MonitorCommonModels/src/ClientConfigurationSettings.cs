@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// Configuration settings delivered to the client.
+    /// </summary>
+    public class ClientConfigurationSettings
+    {
+    }
+}

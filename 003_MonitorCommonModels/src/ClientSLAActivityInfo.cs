@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// SLA activity that the client sends for a client user.
+    /// </summary>
+    public class ClientSLAActivityInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// Speed test settings that configure the bandwidth service for a client user.
+    /// </summary>
+    public class ClientSpeedTestSettings
+    {
+    }
+}

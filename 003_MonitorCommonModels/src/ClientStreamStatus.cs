@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// The state of the client's stream, sent when it changes.
+    /// </summary>
+    public class ClientStreamStatus
+    {
+    }
+}

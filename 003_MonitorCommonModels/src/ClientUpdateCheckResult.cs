@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// The result of a check for client updates.
+    /// </summary>
+    public class ClientUpdateCheckResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Monitor.Common.Models
+{
+    /// <summary>
+    /// A task classification rule, looked up by its task identifier.
+    /// </summary>
+    public class TaskClassificationRule
+    {
+    }
+}
