@@ -8,7 +8,7 @@ namespace System.Management
     /// <summary>
     /// The objects that a query returned, in the order of the file.
     /// </summary>
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
@@ -20,6 +20,13 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return this.objects.GetEnumerator();
+        }
+
+        /// <summary>
+        /// Holds no WMI enumerator, so there is nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -10,7 +10,7 @@ namespace System.Management
     /// Answers "SELECT * FROM Class" with the objects of the JSON array in Class.json in the current
     /// directory; with no such file there are no objects, as on a machine without that product.
     /// </summary>
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string queryString;
 
@@ -34,6 +34,13 @@ namespace System.Management
             }
 
             return new ManagementObjectCollection(objects);
+        }
+
+        /// <summary>
+        /// Holds no WMI connection, so there is nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -20,8 +20,8 @@ namespace Monitor.Client.Helpers
         {
             // The SecurityCenter2 namespace is queried, and each returned row becomes one list
             // entry.
-            var managementObjectSearcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM AntivirusProduct");
-            ManagementObjectCollection results = managementObjectSearcher.Get();
+            using var managementObjectSearcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM AntivirusProduct");
+            using ManagementObjectCollection results = managementObjectSearcher.Get();
             return GetData(results, loggingService, DeviceInformationEnum.AntiVirus);
         }
 
@@ -31,8 +31,8 @@ namespace Monitor.Client.Helpers
         /// </summary>
         public static List<DeviceInformationModel> GetFirewallSoftwareOnDevice(ILoggingService loggingService)
         {
-            var managementObjectSearcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM FirewallProduct");
-            ManagementObjectCollection results = managementObjectSearcher.Get();
+            using var managementObjectSearcher = new ManagementObjectSearcher(@"root\SecurityCenter2", "SELECT * FROM FirewallProduct");
+            using ManagementObjectCollection results = managementObjectSearcher.Get();
 
             var data = GetData(results, loggingService, DeviceInformationEnum.Firewall);
             data.Add(GetWindowsFirewallInformation(loggingService));

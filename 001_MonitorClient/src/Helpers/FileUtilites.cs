@@ -23,7 +23,7 @@ namespace Monitor.Client.Helpers
                 return true;
             else
             {
-                string sourcePath = $"{Directory.GetCurrentDirectory()}\\encoder\\ixrivex_encoder.exe";
+                string sourcePath = $"{AppContext.BaseDirectory}encoder\\ixrivex_encoder.exe";
 
                 try
                 {
@@ -37,7 +37,7 @@ namespace Monitor.Client.Helpers
                 }
                 catch (Exception ex)
                 {
-                    logger.LogError("IsFFMPegInstalled", ex.Message);
+                    logger.LogError("IsFFMPegInstalled: {Message}", ex.Message);
                     return false;
                 }
 
