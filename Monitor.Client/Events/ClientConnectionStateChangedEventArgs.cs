@@ -8,9 +8,9 @@ namespace Monitor.Client.Events
     /// </summary>
     public class ClientConnectionStateChangedEventArgs : EventArgs
     {
-        public ClientConnectionStateChangedEventArgs(HubConnectionState obj)
+        public ClientConnectionStateChangedEventArgs(HubConnectionState state)
         {
-            this.State = obj;
+            this.State = state;
         }
 
         public HubConnectionState State { get; set; }

@@ -7,9 +7,9 @@ namespace Monitor.Client.Events
     /// </summary>
     public class CustomEventArgs : EventArgs
     {
-        public CustomEventArgs(string s)
+        public CustomEventArgs(string message)
         {
-            this.Message = s;
+            this.Message = message;
         }
 
         public string Message { get; set; }
